@@ -1,0 +1,13 @@
+namespace IXRARIO.WEB
+{
+    public partial class Login
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.TextBox txtUserId;
+
+        protected global::System.Web.UI.WebControls.TextBox txtPassword;
+
+        protected global::System.Web.UI.WebControls.Button btnSignIn;
+    }
+}
