@@ -43,7 +43,8 @@
            <div class="infoBox shadow border text-center">
                     <div class="title" style="color: darkblue; font-family: 'Microsoft New Tai Lue'; font-weight: bold;font-size:medium"><a href="/Reseller/otpbalance.aspx">OTP Balance</a></div>
 
-                <asp:TextBox ID="txtUserName" runat="server"   Visible="false" ></asp:TextBox>
+                <asp:TextBox ID="txtUserName" runat="server"   style="display:none" ></asp:TextBox>
+                <button type="button" id="btnCheckBalance" class="btn btn-sm btn-info">Check Balance</button>
                     <div class="title text-center" id="showData" style="font-weight: bold; color: white;font-size:19px"> </div>
                 </div>
         </div>
@@ -51,13 +52,13 @@
         <div class="col-xs-6 col-sm-6 col-md-4">
            <div class="infoBox shadow border text-center">
                     <div class="title" style="color: darkgoldenrod; font-family: 'Microsoft New Tai Lue'; font-weight: bold;font-size:medium">Today OTP Sales</a></div>
-                    <div class="title text-center" style="font-weight: bold; color: white;font-size:19px"></div>
+                    <div class="title text-center" style="font-weight: bold; color: white;font-size:19px"><%= CountTody() %></div>
                 </div>
         </div>
         <div class="col-xs-6 col-sm-6 col-md-4">
             <div class="infoBox shadow border text-center">
                     <div class="title" style="color: royalblue; font-family: 'Microsoft New Tai Lue'; font-weight: bold;font-size:medium">Total OTP Sales</a></div>
-                 <div class="title text-center" style="font-weight: bold; color: white;font-size:19px"></div>
+                 <div class="title text-center" style="font-weight: bold; color: white;font-size:19px"><%= CountTotal() %></div>
                 </div>
         </div>
         <%--end balance header--%>

@@ -18,6 +18,7 @@ namespace IXRARIO.WEB
                 {
                     NoOfModel();
                     CountTotalSale();
+                    txtUserName.Text = Convert.ToString(Session["userid"]);
                   
                 }
             }

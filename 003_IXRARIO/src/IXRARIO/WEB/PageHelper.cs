@@ -8,11 +8,20 @@ namespace IXRARIO.WEB
     public static class PageHelper
     {
         /// <summary>
-        /// Shows a message box when the page comes back, after a full postback or an UpdatePanel's partial one.
+        /// Shows a message box when the page comes back, after a full postback or an UpdatePanel's partial one
+        /// (which only the page's ScriptManager can add a script to).
         /// </summary>
         public static void ShowMessage(Page page, string message)
         {
-            ScriptManager.RegisterStartupScript(page, page.GetType(), "message", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');", true);
+            string script = "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');";
+            if (ScriptManager.GetCurrent(page) == null)
+            {
+                page.ClientScript.RegisterStartupScript(page.GetType(), "message", script, true);
+            }
+            else
+            {
+                ScriptManager.RegisterStartupScript(page, page.GetType(), "message", script, true);
+            }
         }
 
         /// <summary>

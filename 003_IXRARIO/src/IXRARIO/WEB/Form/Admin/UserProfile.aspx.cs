@@ -27,7 +27,7 @@ namespace IXRARIO.WEB.Form.Admin
                 "WHERE u.UserId LIKE @p0 OR u.Mobile LIKE @p0 ORDER BY u.ID", "%" + txtSearch.Text.Trim() + "%");
             gvList.DataSource = dt;
             gvList.DataBind();
-            lblCount.Text = "Total Users: " + dt.Rows.Count;
+            lblCount.Text = dt.Rows.Count.ToString();
         }
 
         private void ClearForm()
