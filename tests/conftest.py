@@ -44,7 +44,7 @@ class Page:
 
     def name(self, control):
         """The posted name of a control (or its postback target), from its ID: ctl00$MainContent$txtUserId for txtUserId."""
-        return re.search(r'(?:name="|__doPostBack\(&#39;)((?:[^"&]*\$)?%s)(?:"|&#39;)' % control, self.text).group(1)
+        return re.search(r'(?:name="|__doPostBack\(&#39;)((?:[^"&]*\$)?%s)(?:"|&#39;)' % re.escape(control), self.text).group(1)
 
     def post(self, button=None, target=None, **values):
         """Posts the form back as a browser does, with the given fields changed (False leaves a box unchecked),
@@ -56,7 +56,7 @@ class Page:
         data = {k: v for k, v in data.items() if v is not False}
         if button:
             name = self.name(button)
-            data.update({name + ".x": "1", name + ".y": "1"} if button.startswith("gvList") else {name: fields.buttons[name]})
+            data.update({name + ".x": "1", name + ".y": "1"} if name.endswith("btnSelect") else {name: fields.buttons[name]})
         if target:
             data["__EVENTTARGET"] = self.name(target)
         return Page(self.session, self.session.post(self.url, data=data))
@@ -68,7 +68,7 @@ class Page:
         return [html.unescape(m) for m in re.findall(r"alert\('([^']*)'\)", self.text)]
 
     def value(self, control):
-        return html.unescape(re.search(r'<input [^>]*name="[^"]*\$%s" [^>]*value="([^"]*)"' % control, self.text).group(1))
+        return FormFields(self.text).values.get(self.name(control))
 
     def span(self, control):
         return [html.unescape(t) for t in re.findall(r'<span id="[^"]*%s[^"]*"[^>]*>([^<]*)</span>' % control, self.text)]
@@ -90,10 +90,10 @@ def seeded_database():
     sql(None, os.path.join(db, "schema.sql"), os.path.join(db, "seed.sql"))
 
 
-def add_user(user_id, password="secret1", branch="Head Office", active=True):
+def add_user(user_id, password="secret1", branch="Head Office", active=True, mobile="01900000000"):
     sql(f"INSERT INTO Branches (BranchName) SELECT '{branch}' WHERE NOT EXISTS (SELECT 1 FROM Branches WHERE BranchName = '{branch}');"
         f"INSERT INTO Users (BranchId, UserId, Name, Password, Email, Mobile, IsActive) SELECT BranchId, '{user_id}', 'Name of {user_id}', "
-        f"encode(sha256(convert_to('{password}', 'UTF8')), 'hex'), '{user_id}@example.com', '01900000000', {active} FROM Branches WHERE BranchName = '{branch}'")
+        f"encode(sha256(convert_to('{password}', 'UTF8')), 'hex'), '{user_id}@example.com', '{mobile}', {active} FROM Branches WHERE BranchName = '{branch}'")
 
 
 def sign_in(user_id, password):

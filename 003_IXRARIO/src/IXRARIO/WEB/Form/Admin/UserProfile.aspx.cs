@@ -10,6 +10,9 @@ namespace IXRARIO.WEB.Form.Admin
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            // Mono renders neither the type nor the value of an Email or Number text box, so these two
+            // are plain text boxes, which show the selected user's values.
+            txtEmail.TextMode = txtMobileNo.TextMode = TextBoxMode.SingleLine;
             if (!IsPostBack)
             {
                 PageHelper.FillList(ddlBranchList, "Please Select Branch", DataAccess.GetBranches());
