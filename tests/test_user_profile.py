@@ -10,7 +10,8 @@ FORM = dict(ddlBranchList="1", txtUserFullName="Nadia Rahman", txtUserId="nadia"
 def test_added_user_is_listed_and_signs_in(admin):
     page = admin.get("Form/Admin/UserProfile.aspx").post("btnSave", **FORM)
     assert page.alerts() == ["User saved."]
-    assert "nadia" in page.span("lblUserId") and page.span("lblCount") == [str(len(page.span("lblUserId")))]
+    assert page.post(target="btnSearch", txtSearch="nadia").span("lblFullName") == ["Nadia Rahman"]
+    assert page.span("lblCount") == sql("SELECT count(*) FROM Users")[0]
     assert sign_in("nadia", "pass123").url.endswith("/Default.aspx")
 
 
@@ -27,7 +28,7 @@ def test_save_refusals_add_no_user(admin):
 
 def test_select_then_update_changes_the_row_and_keeps_an_empty_password(admin):
     add_user("rafiq", "oldpass")
-    page = admin.get("Form/Admin/UserProfile.aspx")
+    page = admin.get("Form/Admin/UserProfile.aspx").post(target="btnSearch", txtSearch="rafiq")
     select = re.search(r'>rafiq</span>.*?name="([^"]*btnSelect)"', page.text, re.S).group(1)
     page = page.post(select)
     assert page.value("txtUserFullName") == "Name of rafiq" and page.value("hfId") != ""
