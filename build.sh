@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build 002_ASP/App_Web_pq3jjq4h.csproj -c Release -o out --nologo -v q
-[ -d node_modules ] || npm install --no-audit --no-fund
+[ -d node_modules ] || npm ci --no-audit --no-fund
 rm -rf site && mkdir -p site/bin site/Form/Admin site/Content/dist/css site/Content/dist/js site/Content/scripts
 cp out/*.dll site/bin/
 cp 001_IXRARIOWEB/src/Default.aspx 001_IXRARIOWEB/src/ErrorPage.aspx 001_IXRARIOWEB/src/Web.config site/
