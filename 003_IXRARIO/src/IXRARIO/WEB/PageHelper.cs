@@ -8,8 +8,8 @@ namespace IXRARIO.WEB
     public static class PageHelper
     {
         /// <summary>
-        /// Shows a message box when the page comes back, after a full postback or an UpdatePanel's partial one
-        /// (which only the page's ScriptManager can add a script to).
+        /// Shows a message box when the page comes back, after a full postback or an UpdatePanel's partial one.
+        /// On a page without a ScriptManager (Login) Mono's ScriptManager.RegisterStartupScript adds nothing.
         /// </summary>
         public static void ShowMessage(Page page, string message)
         {
