@@ -1,6 +1,6 @@
 #!/bin/bash
-# Starts the site on http://127.0.0.1:8080/ with what it needs: a new PostgreSQL database loaded
-# with db/schema.sql and db/seed.sql, the SMS gateway stand-in (stubs/sms_gateway.py),
+# Starts the site on http://127.0.0.1:8080/ with what it needs: a PostgreSQL database (loaded with
+# db/schema.sql and db/seed.sql on the first start), the SMS gateway stand-in (stubs/sms_gateway.py),
 # fastcgi-mono-server4 and nginx. "./start.sh stop" stops them.
 set -e
 cd "$(dirname "$0")"
@@ -13,13 +13,15 @@ done
 ./build.sh
 
 pg_ctlcluster 15 main start 2>/dev/null || true
+# The first start makes the database; later starts keep its data.
+if [ -z "$(su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'ixrario'\"")" ]; then
 su postgres -c "psql -q -v ON_ERROR_STOP=1" <<'EOF'
-DROP DATABASE IF EXISTS ixrario;
 DROP ROLE IF EXISTS ixrario;
 CREATE ROLE ixrario LOGIN PASSWORD 'ixrario';
 CREATE DATABASE ixrario OWNER ixrario;
 EOF
 PGPASSWORD=ixrario psql -h 127.0.0.1 -U ixrario -d ixrario -q -v ON_ERROR_STOP=1 -f db/schema.sql -f db/seed.sql
+fi
 
 nohup python3 stubs/sms_gateway.py 8091 > "$run/sms_gateway.log" 2>&1 &
 echo $! > "$run/sms_gateway.pid"

@@ -1,9 +1,17 @@
-"""Sign-in, the master page, the dashboard and the error page."""
+"""The start, sign-in, the master page, the dashboard and the error page."""
+import os
 import re
+import subprocess
 
 import requests
 
 from conftest import SITE, Page, add_user, sign_in, sql
+
+
+def test_a_new_start_keeps_the_data():
+    add_user("keeper")
+    subprocess.run([os.path.join(os.path.dirname(__file__), "..", "start.sh")], check=True, capture_output=True)
+    assert sign_in("keeper", "secret1").url.endswith("/Default.aspx")
 
 
 def test_sign_in_lands_on_dashboard_with_session(admin):

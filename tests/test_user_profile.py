@@ -26,11 +26,14 @@ def test_save_refusals_add_no_user(admin):
     assert sql("SELECT count(*) FROM Users") == before
 
 
+def select_user(admin, user_id):
+    page = admin.get("Form/Admin/UserProfile.aspx").post(target="btnSearch", txtSearch=user_id)
+    return page.post(re.search(r'>%s</span>.*?name="([^"]*btnSelect)"' % user_id, page.text, re.S).group(1))
+
+
 def test_select_then_update_changes_the_row_and_keeps_an_empty_password(admin):
     add_user("rafiq", "oldpass")
-    page = admin.get("Form/Admin/UserProfile.aspx").post(target="btnSearch", txtSearch="rafiq")
-    select = re.search(r'>rafiq</span>.*?name="([^"]*btnSelect)"', page.text, re.S).group(1)
-    page = page.post(select)
+    page = select_user(admin, "rafiq")
     assert page.value("txtUserFullName") == "Name of rafiq" and page.value("hfId") != ""
     assert 'value="Update"' in page.text and 'value="Save"' not in page.text
     page = page.post("btnUpdate", txtUserFullName="Rafiq Islam", txtMobileNo="01922222222", chkIsActive=False)
@@ -38,6 +41,14 @@ def test_select_then_update_changes_the_row_and_keeps_an_empty_password(admin):
     assert sql("SELECT Name, Mobile, IsActive FROM Users WHERE UserId = 'rafiq'") == [["Rafiq Islam", "01922222222", "f"]]
     sql("UPDATE Users SET IsActive = true WHERE UserId = 'rafiq'")
     assert sign_in("rafiq", "oldpass").url.endswith("/Default.aspx")
+
+
+def test_update_refusals_leave_the_row(admin):
+    add_user("tarek")
+    page = select_user(admin, "tarek")
+    for change, message in [({"ddlBranchList": "-1"}, "Please select a branch."), ({"txtUserId": "admin"}, "This user id is already taken.")]:
+        assert page.post("btnUpdate", txtUserFullName="Changed", **change).alerts() == [message]
+    assert sql("SELECT UserId, Name FROM Users WHERE UserId = 'tarek'") == [["tarek", "Name of tarek"]]
 
 
 def test_search_by_user_id_and_by_mobile(admin):

@@ -83,6 +83,16 @@ namespace IXRARIO.WEB.Form.Admin
 
         protected void btnUpdate_Click(object sender, EventArgs e)
         {
+            if (ddlBranchList.SelectedValue == "-1")
+            {
+                PageHelper.ShowMessage(this, "Please select a branch.");
+                return;
+            }
+            if (Convert.ToInt32(DataAccess.GetValue("SELECT COUNT(*) FROM Users WHERE UserId = @p0 AND ID <> @p1", txtUserId.Text.Trim(), Convert.ToInt32(hfId.Value))) > 0)
+            {
+                PageHelper.ShowMessage(this, "This user id is already taken.");
+                return;
+            }
             // A password box never shows the stored password, so an empty one keeps it.
             DataAccess.Execute("UPDATE Users SET BranchId = @p0, Name = @p1, UserId = @p2, Email = @p3, Mobile = @p4, IsActive = @p5, " +
                 "Password = COALESCE(@p6, Password) WHERE ID = @p7",
