@@ -46,8 +46,10 @@ def test_select_then_update_changes_the_row_and_keeps_an_empty_password(admin):
 def test_update_refusals_leave_the_row(admin):
     add_user("tarek")
     page = select_user(admin, "tarek")
-    for change, message in [({"ddlBranchList": "-1"}, "Please select a branch."), ({"txtUserId": "admin"}, "This user id is already taken.")]:
-        assert page.post("btnUpdate", txtUserFullName="Changed", **change).alerts() == [message]
+    refusals = [({"ddlBranchList": "-1"}, "Please select a branch."), ({"txtUserId": "admin"}, "This user id is already taken.")]
+    refusals += [({field: " "}, "Please enter full name and user id.") for field in ("txtUserFullName", "txtUserId")]
+    for change, message in refusals:
+        assert page.post("btnUpdate", **{"txtUserFullName": "Changed", **change}).alerts() == [message]
     assert sql("SELECT UserId, Name FROM Users WHERE UserId = 'tarek'") == [["tarek", "Name of tarek"]]
 
 

@@ -88,6 +88,11 @@ namespace IXRARIO.WEB.Form.Admin
                 PageHelper.ShowMessage(this, "Please select a branch.");
                 return;
             }
+            if (txtUserFullName.Text.Trim() == "" || txtUserId.Text.Trim() == "")
+            {
+                PageHelper.ShowMessage(this, "Please enter full name and user id.");
+                return;
+            }
             if (Convert.ToInt32(DataAccess.GetValue("SELECT COUNT(*) FROM Users WHERE UserId = @p0 AND ID <> @p1", txtUserId.Text.Trim(), Convert.ToInt32(hfId.Value))) > 0)
             {
                 PageHelper.ShowMessage(this, "This user id is already taken.");
