@@ -2,13 +2,14 @@
 # Builds the site into site/ (ignored by git), the folder that the web server serves.
 set -e
 cd "$(dirname "$0")"
-dotnet build 002_ASP/App_Web_pq3jjq4h.csproj -c Release -o out --nologo -v q
+dotnet build App_Web_pq3jjq4h/App_Web_pq3jjq4h.csproj -c Release -o out --nologo -v q
 [ -d node_modules ] || npm ci --no-audit --no-fund
 rm -rf site && mkdir -p site/bin site/Form/Admin site/Content/dist/css site/Content/dist/js site/Content/scripts
 cp out/*.dll site/bin/
-cp 001_IXRARIOWEB/src/Default.aspx 001_IXRARIOWEB/src/ErrorPage.aspx 001_IXRARIOWEB/src/Web.config site/
-cp -r 001_IXRARIOWEB/src/Images site/
-cp 003_IXRARIO/src/IXRARIO/WEB/Form/Admin/MenuDistribution.aspx site/Form/Admin/
+web=IXRARIO.WEB/src/IXRARIO/WEB
+cp $web/Default.aspx $web/ErrorPage.aspx $web/Web.config site/
+cp -r $web/Images site/
+cp $web/Form/Admin/MenuDistribution.aspx site/Form/Admin/
 # The compiled pages and the application class: the precompiled map in bin/ and a marker file for each page.
 echo '<precompiledApp version="2" updatable="true"/>' > site/PrecompiledApp.config
 while read -r path type assembly; do
