@@ -160,7 +160,7 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.Control Container;
-            Container = ((System.Web.UI.Control)(@__ctrl.BindingContainer));
+            Container = @__ctrl.BindingContainer;
             @__ctrl.SetDataBoundString(0, System.Convert.ToString(this.ResolveUrl("~"), System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(1, System.Convert.ToString(this.ResolveUrl("~"), System.Globalization.CultureInfo.CurrentCulture));
             @__ctrl.SetDataBoundString(2, System.Convert.ToString(this.ResolveUrl("~"), System.Globalization.CultureInfo.CurrentCulture));
@@ -532,19 +532,7 @@ namespace ASP {
             __w.Write("\r\n\r\n\r\n\r\n\r\n\r\n\r\n</body>\r\n\r\n\r\n\r\n\r\n\r\n<script type=\"text/javascript\">\r\n    var prm = Sys.WebForms" +
                     ".PageRequestManager.getInstance();\r\n    if (prm != null) {\r\n        prm.add_begi" +
                     "nRequest(function (sender, e) {\r\n            var _BaseURLS = \'");
-            System.Web.UI.HtmlTextWriter c = __w;
-            string[] a = new string[5];
-            a[0] = this.Request.Url.Scheme;
-            a[1] = "://";
-            a[2] = this.Request.Url.Authority;
-            string[] d = a;
-            int e = 3;
-            string f =  this.Request.ApplicationPath;
-            char[] b = new char[1];
-            b[0] = '/';
-            d[e] = f.TrimEnd(b);
-            a[4] = "/";
-            c.Write(string.Concat(a));
+            __w.Write(string.Concat(this.Request.Url.Scheme, "://", this.Request.Url.Authority, this.Request.ApplicationPath.TrimEnd('/'), "/"));
             this.WriteUTF8ResourceString(__w, 3036, 420, true);
         }
         

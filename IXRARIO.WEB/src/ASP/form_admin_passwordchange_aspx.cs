@@ -9,18 +9,12 @@ namespace ASP {
     /// </remarks>
     public class form_admin_passwordchange_aspx : global::IXRARIO.WEB.Form.Admin.PasswordChange, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
-        #region Fields
-        
         private static bool @__initialized;
         
         private static object @__stringResource;
         
         private static object @__fileDependencies;
 
-        #endregion
-        
-        #region Helper Methods
-        
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public form_admin_passwordchange_aspx()        {
             string[] dependencies;
@@ -35,10 +29,6 @@ namespace ASP {
             }
         }
         
-        #endregion
-        
-        #region Properties
-        
         protected global::System.Web.Profile.DefaultProfile Profile {
             get {
                 return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
@@ -50,10 +40,6 @@ namespace ASP {
                 return ((global_asax)(this.Context.ApplicationInstance));
             }
         }
-        
-        #endregion
-        
-        #region Content Wrappers
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlContent1(global::System.Web.UI.Control @__ctrl) {
@@ -67,7 +53,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Image();
             this.Image01 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Image01";
             @__ctrl.CssClass = "rounded-circle";
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(200D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -82,7 +68,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.ddlBranchList = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddlBranchList";
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "form-control input-group-text";
@@ -97,7 +83,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             this.ddlUserlist = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddlUserlist";
             @__ctrl.AutoPostBack = true;
             @__ctrl.CssClass = "form-control input-group-text";
@@ -112,7 +98,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtFullName = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtFullName";
             @__ctrl.CssClass = "form-control text-center py-2";
             @__ctrl.ReadOnly = true;
@@ -126,7 +112,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtMobileNo = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtMobileNo";
             @__ctrl.CssClass = "form-control text-center py-2";
             @__ctrl.ReadOnly = true;
@@ -140,7 +126,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtEmail = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtEmail";
             @__ctrl.CssClass = "form-control text-center py-2";
             @__ctrl.ReadOnly = true;
@@ -154,7 +140,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtNewPassword = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtNewPassword";
             @__ctrl.CssClass = "form-control text-center py-2";
             @__ctrl.TextMode = global::System.Web.UI.WebControls.TextBoxMode.Password;
@@ -168,7 +154,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.btnUpdate = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnUpdate";
             @__ctrl.Text = "Update";
             @__ctrl.CssClass = "btn btn-info";
@@ -184,7 +170,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Button();
             this.btnRefresh = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnRefresh";
             @__ctrl.Text = "Refresh";
             @__ctrl.CssClass = "btn btn-primary";
@@ -237,10 +223,6 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
         }
         
-        #endregion
-        
-        #region Control Tree Construction
-        
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(global::ASP.form_admin_passwordchange_aspx @__ctrl) {
             @__ctrl.Title = "";
@@ -253,10 +235,6 @@ namespace ASP {
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
         }
-        
-        #endregion
-        
-        #region Framework Methods
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
         protected override void FrameworkInitialize() {
@@ -276,7 +254,5 @@ namespace ASP {
         public override void ProcessRequest(global::System.Web.HttpContext context) {
             base.ProcessRequest(context);
         }
-        
-        #endregion
     }
 }

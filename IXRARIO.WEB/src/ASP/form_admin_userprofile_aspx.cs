@@ -357,7 +357,6 @@ namespace ASP {
         public void __DataBinding__control11(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Binding only fills the label while a data item is current. Without one, Text keeps
@@ -426,7 +425,6 @@ namespace ASP {
         public void __DataBinding__control14(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
@@ -485,7 +483,6 @@ namespace ASP {
         public void __DataBinding__control17(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
@@ -545,7 +542,6 @@ namespace ASP {
         public void __DataBinding__control20(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
@@ -603,7 +599,6 @@ namespace ASP {
         public void __DataBinding__control23(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
@@ -661,7 +656,6 @@ namespace ASP {
         public void __DataBinding__control26(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
@@ -719,7 +713,6 @@ namespace ASP {
         public void __DataBinding__control29(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
@@ -777,7 +770,6 @@ namespace ASP {
         public void __DataBinding__control32(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            global::ASP.form_admin_userprofile_aspx __target;
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
